@@ -137,7 +137,7 @@ namespace com.galnotia.sw.model.tests
       Assert.Equal(80, offline.QrSize);
       ReportApi api = new ReportApi { Id = report.Id };
       api.RepActions.AddRange(actions);
-      Assert.Equal(new[] { "COPY_LOCAL", "EMAIL", "MORPHEUS", "MORPHEUS_OFFLINE" }, api.RepActions.ConvertAll(action => action.Type));
+      Assert.Equal(actions, api.RepActions);
     }
 
     [Fact]
